@@ -258,7 +258,7 @@ public class pubvar {
 
 };
 	public static int CutDict=0;
-	public static int myinttmp ;
+	public static int myinttmp = myint ;
     public static dicwords mydic   = new dicwords(new int[myint],new int[myint],
 		                                          new string[myint],new string[myint],
                                                   new string[myint], new string[myint], new string[myint],
