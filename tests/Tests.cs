@@ -10,7 +10,7 @@ using Xunit;
 
 public class Tests {
 	// what the GUI stand-in writes while draw runs
-	public static string Drawn(Action draw) {
+	private static string Drawn(Action draw) {
 		TextWriter old = Console.Out;
 		StringWriter writer = new StringWriter();
 		Console.SetOut(writer);
