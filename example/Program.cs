@@ -28,12 +28,13 @@ while (pubvar.xitem < 3 && p.GenItems(false, test)) {
 		Console.WriteLine("   " + k + ") " + pubvar.mydic.chnword[o[k]]);
 	}
 	int pick = UnityEngine.Random.Range(1, 5);
+	bool right = pick == o[5];
 	int tmp = (test - 1) * 100 + pubvar.xitem - 1;
 	pubvar.mypick.tx[tmp] = o[5];
 	pubvar.mypick.youranswer[tmp] = pubvar.mydic.chnword[o[pick]];
-	pubvar.mypick.rightwrong[tmp] = pick == o[5];
-	pubvar.oxs[pick == o[5] ? 0 : 1, test]++;
-	Console.WriteLine("   picked " + pick + (pick == o[5] ? ", right" : ", wrong"));
+	pubvar.mypick.rightwrong[tmp] = right;
+	pubvar.oxs[right ? 0 : 1, test]++;
+	Console.WriteLine("   picked " + pick + (right ? ", right" : ", wrong"));
 	pubvar.timeRemaining -= 12.5f;
 	Console.WriteLine("   " + p.CalTimeStr(new HHFtimer(), test));
 }
