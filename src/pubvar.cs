@@ -305,8 +305,8 @@ public class pubvar {
 	public static int xmode=0; // 1 free trial, 2 certified
 	public static string myPermit_ID=string.Empty;
 	private int[] NumRankX = new int[5];
-	public static string serverBaseAddr="http://www.raltanix.com";
-	public static string serverBaseAddrSC="http://www.zenritia.com/glad2";
+	public static string serverBaseAddr="https://www.raltanix.com";
+	public static string serverBaseAddrSC="https://www.zenritia.com/glad2";
 	public static string HelpBaseAddr="http://www2.obrovio.net/directions/directions2-cht.php";
 	public static string HelpBaseAddrSC="http://www2.obrovio.net/directions/directions2-chs.php";
 	public static string serverAddr=serverBaseAddr + "/VQScore010";
@@ -660,7 +660,7 @@ public class pubvar {
 		if (xitem < mypicknum - 1 && xitem >= 0) {
 			if (myint > 2000) {
 				do {
-					j = UnityEngine.Random.Range(1, myint - 1);
+					j = UnityEngine.Random.Range(1, myint);
 					if (pk && mydic.avoiditems[j] != string.Empty) {
 						mydic.xused[j] = true;
 					}
@@ -670,9 +670,9 @@ public class pubvar {
 				} while (mydic.xused[j]);
 			} else {
 				do {
-					j = UnityEngine.Random.Range(1, myint - 1);
+					j = UnityEngine.Random.Range(1, myint);
 					if (pk && mydic.avoiditems[j] != string.Empty) {
-						mydic.xused[j] = true;
+						mydic.xtxused[j] = testnum;
 					}
 					if (mydic.engword[j].Length < 6 || mydic.engword[j] == mydic.engword[j].ToUpper()) {
 						mydic.xtxused[j] = testnum;
@@ -687,15 +687,15 @@ public class pubvar {
 			if (!pk) {
 				// three wrong options, none equal to the target or to each other
 				do {
-					j = UnityEngine.Random.Range(1, myint - 1);
+					j = UnityEngine.Random.Range(1, myint);
 				} while (myoptions[0] == j || targetAvoidStr.Contains(mydic.engword[j]));
 				myoptions[1] = j;
 				do {
-					j = UnityEngine.Random.Range(1, myint - 1);
+					j = UnityEngine.Random.Range(1, myint);
 				} while (myoptions[0] == j || myoptions[1] == j || targetAvoidStr.Contains(mydic.engword[j]));
 				myoptions[2] = j;
 				do {
-					j = UnityEngine.Random.Range(1, myint - 1);
+					j = UnityEngine.Random.Range(1, myint);
 				} while (myoptions[0] == j || myoptions[1] == j || myoptions[2] == j || targetAvoidStr.Contains(mydic.engword[j]));
 				myoptions[3] = j;
 				// put the right answer at a random position

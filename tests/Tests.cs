@@ -88,6 +88,10 @@ public class Tests {
 		Assert.InRange(pubvar.myoptions[0], 1, 250);
 		Assert.Equal(new int[] { 7, 7, 7, 7, 7 }, pubvar.myoptions[1..]);
 		int target = pubvar.myoptions[0];
+		for (int n = 1; n < 100; n++) {
+			Assert.Equal(string.Empty, pubvar.mydic.avoiditems[pubvar.myoptions[0]]);
+			Assert.True(p.GenItems(true, 1));
+		}
 		pubvar.mypick.youranswer[5] = "x";
 		pubvar.mypick.rightwrong[5] = true;
 		p.InitMyPick();
