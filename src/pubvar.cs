@@ -155,7 +155,7 @@ public class pubvar {
 		};//EndofStringTab
 
 	public static int myint = TotalNumVoc+1 ;
-	public static int halfTotalNumVoc = TotalNumVoc/2 / 1 -1;   // Old and New divided
+	public static int halfTotalNumVoc = TotalNumVoc/2 -1;   // Old and New divided
 	public static int mypicknum = 101;
 	public static int xitem = 0;
 	public static int checksum;
