@@ -349,7 +349,7 @@ public class pubvar {
 		mydic2.preferitems[id] = prefer;
 	}
 
-	public void initMydic(int x) {
+	public void initMydic(int level) {
 		int count = 0;
 		myint = myinttmp;
 		setWord(1, "Counter-Strike", "(n.)反恐精英(軟體名稱)；絕對武力", "", "");
@@ -605,7 +605,7 @@ public class pubvar {
 
 		// copy the words of the requested rank into mydic
 		for (i = 0; i < myint; i++) {
-			switch (x) {
+			switch (level) {
 			case 4:
 				if (mydic2.rankx[i] == 20) { copyDict2Dict(i, count++); }
 				break;
@@ -626,8 +626,8 @@ public class pubvar {
 		myint = count;
 	}
 
-	private void DecNumRankX(int jj) {
-		switch (mydic.rankx[jj]) {
+	private void DecNumRankX(int wordIndex) {
+		switch (mydic.rankx[wordIndex]) {
 		case 1: NumRankX[0]--; break;
 		case 2: NumRankX[1]--; break;
 		case 3: NumRankX[2]--; break;
@@ -710,29 +710,29 @@ public class pubvar {
 		return false;
 	}
 
-	public void EndofTestX(int tt) {
+	public void EndofTestX(int testnum) {
 		if (xEnd) {
-			oxs[2, tt] = (int)(timeLimit[tt] - timeRemaining);
-			if (oxs[0, tt] + oxs[1, tt] != mypicknum - 1) {
-				int missing = mypicknum - 1 - (oxs[0, tt] + oxs[1, tt]);
-				oxs[1, tt] += missing;
+			oxs[2, testnum] = (int)(timeLimit[testnum] - timeRemaining);
+			if (oxs[0, testnum] + oxs[1, testnum] != mypicknum - 1) {
+				int missing = mypicknum - 1 - (oxs[0, testnum] + oxs[1, testnum]);
+				oxs[1, testnum] += missing;
 			}
 		}
 	}
 
-	public string CalTimeStr(HHFtimer xTimer, int ttnum) {
+	public string CalTimeStr(HHFtimer xTimer, int testnum) {
 		if (!xEnd) {
 			return StrTable[1] + xTimer.timeStr(timeRemaining);
 		}
-		int minutes = oxs[2, ttnum] / 60;
-		int seconds = oxs[2, ttnum] % 60;
+		int minutes = oxs[2, testnum] / 60;
+		int seconds = oxs[2, testnum] % 60;
 		string usedTime = minutes.ToString("00") + ":" + seconds.ToString("00");
 		return StrTable[2] + usedTime;
 	}
 
-	public string ChangeDateFormat(string inputDate, string xdef) {
+	public string ChangeDateFormat(string inputDate, string separator) {
 		string result;
-		switch (xdef) {
+		switch (separator) {
 		case "-":
 			result = inputDate.Substring(0, 4) + "-" + inputDate.Substring(5, 2) + "-" + inputDate.Substring(8, 2);
 			break;
@@ -792,9 +792,9 @@ public class pubvar {
 		GUI.Label(new Rect(5f, 10f, 580f, 700f), text, style);
 	}
 
-	public void ResetAllmyWin(int x) {
+	public void ResetAllmyWin(int window) {
 		for (int w = 0; w <= 4; w++) {
-			if (w == x) {
+			if (w == window) {
 				MydoWindow[w] = !MydoWindow[w];
 			} else {
 				MydoWindow[w] = false;
@@ -832,10 +832,10 @@ public class pubvar {
 		GUI.Label(new Rect(30f, 30f, baseW * 2f / 3f - 80f, baseH * 2f / 3f - 120f), myMsg, style);
 	}
 
-	public IEnumerator LoginOnline(string tmp) {
+	public IEnumerator LoginOnline(string online) {
 		WWWForm form = new WWWForm();
 		form.AddField("email", stringOfEmail);
-		form.AddField("online", tmp);
+		form.AddField("online", online);
 		form.AddField("chknum", checksum.ToString());
 		form.AddField("usedDate", myServerDate);
 		WWW www3 = new WWW(LogoutURL, form);
@@ -902,9 +902,9 @@ public class pubvar {
 		GUI.Label(new Rect(deltaW + x, y, 250f, 36f), StrTable[45] + "<color=blue>" + xitem + "</color>" + StrTable[87], guiStyle);
 	}
 
-	public static void rightAndwrong(int x, int y, int testnum, int tmp, GUIStyle guiStyle) {
+	public static void rightAndwrong(int x, int y, int testnum, int pickIndex, GUIStyle guiStyle) {
 		int size = 36;
-		if (mypick.youranswer[tmp] == null) {
+		if (mypick.youranswer[pickIndex] == null) {
 			return;
 		}
 		guiStyle.fontSize = size;
@@ -912,7 +912,7 @@ public class pubvar {
 		guiStyle.alignment = TextAnchor.UpperLeft;
 		guiStyle.richText = true;
 		string line = StrTable[47];
-		if (mypick.rightwrong[tmp]) {
+		if (mypick.rightwrong[pickIndex]) {
 			line = line + "<color=blue>" + StrTable[48];
 		} else {
 			line = line + "<color=red>" + StrTable[49];
@@ -921,15 +921,15 @@ public class pubvar {
 		if (testnum == 1) {
 			GUI.Label(new Rect(deltaW + x, y, size * 5, size), line, guiStyle);
 			guiStyle.normal.textColor = mycolor6;
-			guiStyle.fontSize = Math.Min(dynamicfontsize(mypick.youranswer[tmp]), dynamicfontsize(xoopt1));
+			guiStyle.fontSize = Math.Min(dynamicfontsize(mypick.youranswer[pickIndex]), dynamicfontsize(xoopt1));
 			GUI.Label(new Rect(deltaW + x + guiStyle.fontSize * 2, y + size + 10, baseW - (x + 40), guiStyle.fontSize), StrTable[50] + "<color=blue>" + xoopt1 + "</color>", guiStyle);
 			line = StrTable[51];
-			if (mypick.rightwrong[tmp]) {
-				line = line + "<color=blue>" + mypick.youranswer[tmp] + "</color>";
+			if (mypick.rightwrong[pickIndex]) {
+				line = line + "<color=blue>" + mypick.youranswer[pickIndex] + "</color>";
 			} else {
 				// mark the first wrong letter and the rest of the answer in red
 				guiStyle.richText = true;
-				string answer = mypick.youranswer[tmp];
+				string answer = mypick.youranswer[pickIndex];
 				string correct = xoopt1;
 				int correctLen = correct.Length;
 				int answerLen = answer.Length;
@@ -957,14 +957,14 @@ public class pubvar {
 			guiStyle.fontSize = size;
 		} else {
 			guiStyle.normal.textColor = mycolor6;
-			line = line + StrTable[50] + "<color=blue>" + mypick.tx[tmp] + "</color>";
+			line = line + StrTable[50] + "<color=blue>" + mypick.tx[pickIndex] + "</color>";
 			line = line + ", " + StrTable[51];
-			if (mypick.rightwrong[tmp]) {
+			if (mypick.rightwrong[pickIndex]) {
 				line += "<color=blue>";
 			} else {
 				line += "<color=red>";
 			}
-			GUI.Label(new Rect(deltaW + x, y, baseW, size), line + mypick.youranswer[tmp] + "</color>", guiStyle);
+			GUI.Label(new Rect(deltaW + x, y, baseW, size), line + mypick.youranswer[pickIndex] + "</color>", guiStyle);
 		}
 	}
 
@@ -1001,12 +1001,12 @@ public class pubvar {
 		return btnText;
 	}
 
-	public void JmpNxtTstScn(int x, GUIStyle guiStyle2) {
+	public void JmpNxtTstScn(int testnum, GUIStyle guiStyle2) {
 		string[] scenes = { "FinalScoreScene", string.Empty, "t2Scene", "t3Scene", "t4Scene", "t5Scene", "t6Scene" };
 		string nextScene = scenes[0];
 		if (xEnd || MyYesBtn) {
-			if (x < 6) {
-				for (int t = x + 1; t <= 6; t++) {
+			if (testnum < 6) {
+				for (int t = testnum + 1; t <= 6; t++) {
 					if (toggleTxt[t]) {
 						nextScene = scenes[t];
 						break;
@@ -1118,7 +1118,7 @@ public class pubvar {
 		return false;
 	}
 
-	public static string FullName(int x) {
+	public static string FullName(int layout) {
 		string name;
 		switch (myNmFmt) {
 		case "0":
@@ -1135,7 +1135,7 @@ public class pubvar {
 			break;
 		}
 		name = name.ToUpper();
-		if (x == 1) {
+		if (layout == 1) {
 			name = name + "\n" + myUserName;
 		} else {
 			name = name + " " + myUserName;
