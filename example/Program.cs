@@ -29,10 +29,10 @@ while (pubvar.xitem < 3 && p.GenItems(false, test)) {
 	}
 	int pick = UnityEngine.Random.Range(1, 5);
 	bool right = pick == o[5];
-	int tmp = (test - 1) * 100 + pubvar.xitem - 1;
-	pubvar.mypick.tx[tmp] = o[5];
-	pubvar.mypick.youranswer[tmp] = pubvar.mydic.chnword[o[pick]];
-	pubvar.mypick.rightwrong[tmp] = right;
+	int pickIndex = (test - 1) * (pubvar.mypicknum - 1) + pubvar.xitem - 1;
+	pubvar.mypick.tx[pickIndex] = o[5];
+	pubvar.mypick.youranswer[pickIndex] = pubvar.mydic.chnword[o[pick]];
+	pubvar.mypick.rightwrong[pickIndex] = right;
 	pubvar.oxs[right ? 0 : 1, test]++;
 	Console.WriteLine("   picked " + pick + (right ? ", right" : ", wrong"));
 	pubvar.timeRemaining -= 12.5f;
